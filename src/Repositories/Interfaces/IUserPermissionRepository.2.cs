@@ -1,0 +1,25 @@
+using System;
+using System.Security.Claims;
+using System.Threading.Tasks;
+using mpro5.web.shared.permissions.Models;
+
+namespace mpro5.web.shared.permissions.Repositories.Interfaces
+{
+    /// <summary>
+    /// Marked obsolete, so each call site raises a compiler warning; the Obsolete attribute does
+    /// not change behaviour.
+    /// </summary>
+    [Obsolete("Implemented to cater for use by both the old and new websites however will need to be ultimately refactored and used by the new website way of working, once the old website has been depreciated!")]
+    public interface IUserPermissionRepository
+    {
+        Task<PermissionModel> GetPermissionsAsync(UserPermissionConfig permissionConfig);
+
+        Task<PermissionModel> GetPermissionsByWebUserIdAsync(Guid webUserId);
+
+        /// <summary>
+        /// The claims identity defaults to null, so callers may omit it and rely on the config
+        /// alone.
+        /// </summary>
+        Task<PermissionModel> GetPermissionsByClaimsIdentityAsync(UserPermissionConfig permissionConfig, ClaimsIdentity claimsIdentity = null);
+    }
+}
