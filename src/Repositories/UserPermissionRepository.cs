@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using core.security.claims;
+using Dapper;
 using mpro5.web.shared.permissions.Models;
 using mpro5.web.shared.permissions.Repositories.Interfaces;
 using System;
 using System.Security.Claims;
 using System.Threading.Tasks;
+using Npgsql;
 
 namespace mpro5.web.shared.permissions.Repositories
 {
@@ -13,6 +15,16 @@ namespace mpro5.web.shared.permissions.Repositories
     /// </summary>
     public class UserPermissionRepository : IUserPermissionRepository
     {
+        private readonly string _connectionString;
+
+        /// <summary>
+        /// The connection string is used to read a web user's permission config by id.
+        /// </summary>
+        public UserPermissionRepository(string connectionString)
+        {
+            _connectionString = connectionString;
+        }
+
          /// <summary>
          /// Declared async but awaits nothing, so the model is built synchronously and returned as
          /// an already completed task.
@@ -20,6 +32,20 @@ namespace mpro5.web.shared.permissions.Repositories
          public async Task<PermissionModel> GetPermissionsAsync(UserPermissionConfig permissionConfig)
         {
             return GetPermissionModelForUserPermissionConfig(permissionConfig);
+        }
+
+        /// <summary>
+        /// Read the web user's permission config and convert it to a permission model; null when
+        /// no config has that web user id.
+        /// </summary>
+        public async Task<PermissionModel> GetPermissionsByWebUserIdAsync(Guid webUserId)
+        {
+            using (var connection = new NpgsqlConnection(_connectionString))
+            {
+                UserPermissionConfig permissionConfig = await connection.QuerySingleOrDefaultAsync<UserPermissionConfig>(
+                    "SELECT * FROM WebUserPermissionConfig WHERE WebUserID = @webUserId", new { webUserId });
+                return permissionConfig == null ? null : GetPermissionModelForUserPermissionConfig(permissionConfig);
+            }
         }
 
         /// <summary>

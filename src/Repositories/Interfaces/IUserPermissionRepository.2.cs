@@ -10,16 +10,8 @@ namespace mpro5.web.shared.permissions.Repositories.Interfaces
     /// not change behaviour.
     /// </summary>
     [Obsolete("Implemented to cater for use by both the old and new websites however will need to be ultimately refactored and used by the new website way of working, once the old website has been depreciated!")]
-    public interface IUserPermissionRepository
+    public partial interface IUserPermissionRepository
     {
-        Task<PermissionModel> GetPermissionsAsync(UserPermissionConfig permissionConfig);
-
         Task<PermissionModel> GetPermissionsByWebUserIdAsync(Guid webUserId);
-
-        /// <summary>
-        /// The claims identity defaults to null, so callers may omit it and rely on the config
-        /// alone.
-        /// </summary>
-        Task<PermissionModel> GetPermissionsByClaimsIdentityAsync(UserPermissionConfig permissionConfig, ClaimsIdentity claimsIdentity = null);
     }
 }

@@ -8,7 +8,7 @@ namespace mpro5.web.shared.permissions.Repositories.Interfaces
     /// Implementations build a PermissionModel from a UserPermissionConfig; when a ClaimsIdentity
     /// is also given, claim checks overwrite part of that model.
     /// </summary>
-    public interface IUserPermissionRepository
+    public partial interface IUserPermissionRepository
     {
         /// <summary>
         /// Get the permission model for the user permission config
