@@ -77,6 +77,7 @@ CREATE TABLE WebUserPermissionConfig (
     ProductVendorModuleEnabled boolean NOT NULL DEFAULT false,
     EnableCrmContacts boolean NOT NULL DEFAULT false,
     TaskBasedSchedulesEnabled boolean NOT NULL DEFAULT false,
+    CanReadScheduledTemplates boolean NOT NULL DEFAULT false,
     CanReadScheduledUnits boolean NOT NULL DEFAULT false,
     CanReadScheduledPrograms boolean NOT NULL DEFAULT false,
     CanManageUnitTypes boolean NOT NULL DEFAULT false,

@@ -131,8 +131,7 @@ namespace mpro5.web.shared.permissions.Repositories
             // HasUserConfigurationAccess is true when ManageEngineers or ManageWebUsers is set,
             // otherwise when ManageTeams or UserIsInAdminRole holds. HasClaimsAreaEnabled needs
             // Imports and EnableImportData together, but any one of Customers, Regions, Depots or
-            // Requests is enough on its own. CanReadScheduledTemplates takes its value from
-            // CanReadScheduledPrograms.
+            // Requests is enough on its own.
             PermissionModel permissionModel = new PermissionModel
             {
                 //Job
@@ -239,7 +238,7 @@ namespace mpro5.web.shared.permissions.Repositories
                 HasSchedulesAccess = permissionConfig.Schedules,
                 HasQuotesAccess = permissionConfig.Quotes,
                 CanReadScheduledPrograms = permissionConfig.CanReadScheduledPrograms,
-                CanReadScheduledTemplates = permissionConfig.CanReadScheduledPrograms,
+                CanReadScheduledTemplates = permissionConfig.CanReadScheduledTemplates,
                 CanReadScheduledUnits = permissionConfig.CanReadScheduledUnits,
                 CanReadVendors = permissionConfig.VendorCanRead,
                 SystemIsJobPartsEnabled = permissionConfig.axJobPartsEnabled ?? false,

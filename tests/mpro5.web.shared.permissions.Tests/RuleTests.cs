@@ -124,6 +124,15 @@ namespace mpro5.web.shared.permissions.Tests
             Assert.True(model.HasUserConfigurationAccess);
         }
 
+        [Fact]
+        public void ScheduledTemplatesReadTheirOwnSetting()
+        {
+            PermissionModel model = Build(With(c => { c.CanReadScheduledTemplates = true; c.CanReadScheduledPrograms = false; }));
+
+            Assert.True(model.CanReadScheduledTemplates);
+            Assert.False(model.CanReadScheduledPrograms);
+        }
+
         private static UserPermissionConfig With(Action<UserPermissionConfig> set)
         {
             UserPermissionConfig config = Config();
