@@ -34,11 +34,13 @@ namespace mpro5.web.shared.permissions.Tests
             UserPermissionConfig onPoint = Config(1);
             onPoint.AdminOnpoint = true;
             onPoint.Locations = true;
-            Assert.False(Build(onPoint).CanConfigureOnPoint);
-            Assert.False(Build(onPoint).CanManageLocationTypes);
+            PermissionModel superAdministrator = Build(onPoint);
+            Assert.False(superAdministrator.CanConfigureOnPoint);
+            Assert.False(superAdministrator.CanManageLocationTypes);
             onPoint.WebUserRoleID = 4;
-            Assert.True(Build(onPoint).CanConfigureOnPoint);
-            Assert.True(Build(onPoint).CanManageLocationTypes);
+            PermissionModel readonlyUser = Build(onPoint);
+            Assert.True(readonlyUser.CanConfigureOnPoint);
+            Assert.True(readonlyUser.CanManageLocationTypes);
             onPoint.AdminOnpoint = false;
             Assert.False(Build(onPoint).CanConfigureOnPoint);
 
@@ -109,8 +111,9 @@ namespace mpro5.web.shared.permissions.Tests
             UserPermissionConfig config = With(c => { c.WebUserRoleID = 3; c.Jobs = true; c.JobAreaEnabled = true; c.EnableCrmContacts = true; c.Customers = true; c.SystemName = "mproElvonia"; });
             var identity = new ClaimsIdentity(new[] { new Claim("System.IsJobAreaEnabled", "false") });
 
-            Assert.True(Build(config).SystemIsJobEnabled);
-            Assert.True(Build(config).JobContactsCanRead);
+            PermissionModel settingsOnly = Build(config);
+            Assert.True(settingsOnly.SystemIsJobEnabled);
+            Assert.True(settingsOnly.JobContactsCanRead);
 
             PermissionModel model = Build(config, identity);
             Assert.True(model.SystemIsJobAreaEnabled);
