@@ -107,9 +107,8 @@ namespace mpro5.web.shared.permissions.Repositories
             // UserIsInAdminRole on the model repeats the same comparison.
             bool UserIsInAdminRole = permissionConfig.WebUserRoleID == RoleUser;
             // The comparison uses ToUpper, so "admin", "Admin" and "ADMIN" all match; a null
-            // UserName throws NullReferenceException here, before the later null check on
-            // IsNamedAdmin runs.
-            bool SystemHasAdmin = permissionConfig.UserName.ToUpper() == "ADMIN";
+            // UserName does not match.
+            bool SystemHasAdmin = permissionConfig.UserName?.ToUpper() == "ADMIN";
             // Only role ids 1 to 4 can use the web client; any other id, including 0 or 5, yields
             // false.
             bool CanUseWebClient = AllowedRoles.Contains(permissionConfig.WebUserRoleID);

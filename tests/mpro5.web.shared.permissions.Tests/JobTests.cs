@@ -27,6 +27,12 @@ namespace mpro5.web.shared.permissions.Tests
             Assert.True(model.CanManageOutbox);
             Assert.False(model.CanUseRequests);
             Assert.False(model.JobCanRead);
+
+            config.UserName = null;
+            PermissionModel unnamed = await new UserPermissionRepository(null).GetPermissionsAsync(config);
+            Assert.False(unnamed.IsNamedAdmin);
+            Assert.False(unnamed.HasSystemConfigurationAccess);
+            Assert.True(unnamed.UserIsInAdminRole);
         }
 
         [Fact]
