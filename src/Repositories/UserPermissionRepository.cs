@@ -241,8 +241,8 @@ namespace mpro5.web.shared.permissions.Repositories
                 CanReadScheduledUnits = permissionConfig.CanReadScheduledUnits,
                 CanReadVendors = permissionConfig.VendorCanRead,
                 SystemIsJobPartsEnabled = permissionConfig.axJobPartsEnabled ?? false,
-                SystemIsJobContactsEnabled = (permissionConfig.EnableCrmContacts ? true : false),
-                JobContactsCanRead = (permissionConfig.EnableCrmContacts ? true : false)
+                SystemIsJobContactsEnabled = permissionConfig.EnableCrmContacts,
+                JobContactsCanRead = permissionConfig.EnableCrmContacts
             };
             #endregion
 
